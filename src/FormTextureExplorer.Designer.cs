@@ -354,6 +354,7 @@ namespace TextureExplorer_II {
             this.listViewColourMap.DrawItem += new System.Windows.Forms.DrawListViewItemEventHandler(this.listViewColourMap_DrawItem);
             this.listViewColourMap.DrawSubItem += new System.Windows.Forms.DrawListViewSubItemEventHandler(this.listViewColourMap_DrawSubItem);
             this.listViewColourMap.DoubleClick += new System.EventHandler(this.listViewColourMap_DoubleClick);
+            this.listViewColourMap.Invalidated += new System.Windows.Forms.InvalidateEventHandler(this.listViewColourMap_Invalidated);
             this.listViewColourMap.MouseMove += new System.Windows.Forms.MouseEventHandler(this.listViewColourMap_MouseMove);
             // 
             // columnHeaderRange

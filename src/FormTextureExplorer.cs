@@ -181,7 +181,7 @@ namespace TextureExplorer_II {
         string GetZ2(string s) {
             string tmp = s.Trim();
             int strt = tmp.IndexOf(',') + 1;
-            strt = tmp.IndexOf(',')+2;
+            strt = tmp.IndexOf(',',strt)+2;
             int end = tmp.IndexOf(',',strt);
             tmp = tmp.Substring(strt, end - strt);
             return tmp;
