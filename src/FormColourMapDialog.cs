@@ -11,6 +11,7 @@ namespace TextureExplorer_II {
 
         public FormColourMapDialog(double range, double red, double green, double blue, double filter) {
             InitializeComponent();
+            buttonOK.DialogResult = DialogResult.None; // buttonOK_Click sets OK once all five boxes hold numbers
             textBoxRange.Text = range.ToString();
             textBoxRed.Text = red.ToString();
             textBoxGreen.Text = green.ToString();
@@ -19,11 +20,10 @@ namespace TextureExplorer_II {
         }
 
         private void buttonOK_Click(object sender, EventArgs e) {
-            range = double.Parse(textBoxRange.Text);
-            red = double.Parse(textBoxRed.Text);
-            green = double.Parse(textBoxGreen.Text);
-            blue = double.Parse(textBoxBlue.Text);
-            filter = double.Parse(textBoxFilter.Text);
+            if (double.TryParse(textBoxRange.Text, out range) && double.TryParse(textBoxRed.Text, out red)
+                && double.TryParse(textBoxGreen.Text, out green) && double.TryParse(textBoxBlue.Text, out blue)
+                && double.TryParse(textBoxFilter.Text, out filter))
+                DialogResult = DialogResult.OK;
         }
     }
 }

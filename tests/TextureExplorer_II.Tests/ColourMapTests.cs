@@ -37,6 +37,19 @@ namespace TextureExplorer_II.Tests {
                 App.Raise(map, "DoubleClick");
                 Assert.Equal(new[] { "0.75", "0.2", "0.4", "0.6", "0.1" }, Row(map.Items[3]));
 
+                bool openAfterOk = false;
+                App.Answer<FormColourMapDialog>(dialog => {
+                    App.Get<TextBox>(dialog, "textBoxRange").Text = "";
+                    App.Click(dialog, "buttonOK");
+                    App.Answer<FormColourMapDialog>(open => {
+                        openAfterOk = App.Get<TextBox>(open, "textBoxRange").Text == "";
+                        App.Click(open, "buttonCancel");
+                    });
+                });
+                App.Raise(map, "DoubleClick");
+                Assert.True(openAfterOk);
+                Assert.Equal(new[] { "0.75", "0.2", "0.4", "0.6", "0.1" }, Row(map.Items[3]));
+
                 App.Click(form, "buttonDeleteRow");
                 Assert.Equal(3, map.Items.Count);
             }
