@@ -93,6 +93,12 @@ namespace TextureExplorer_II {
                         case States.getEntryName:
                             if (s.StartsWith("// entryName:")) {
                                 entryName = s.Substring(14);
+                                state = States.getComment;
+                            }
+                            break;
+                        case States.getComment:
+                            if (s.StartsWith("// comment:")) {
+                                commentStr = s.Substring(12);
                                 state = States.getType;
                             }
                             break;
@@ -129,8 +135,8 @@ namespace TextureExplorer_II {
         }
         string FirstWord(string s) {
             string tmp = s.Trim();
-            if (tmp.IndexOf(" {[\t\r\n")!= -1)
-                tmp = tmp.Substring(0, tmp.IndexOf(" {[\t\r\n"));
+            if (tmp.IndexOfAny(" {[\t\r\n".ToCharArray()) > 0)
+                tmp = tmp.Substring(0, tmp.IndexOfAny(" {[\t\r\n".ToCharArray()));
 
             if (tmp.IndexOf(' ') != -1)
                 tmp = tmp.Substring(0, tmp.IndexOf(' '));
@@ -206,16 +212,16 @@ namespace TextureExplorer_II {
             while (n < textArray.Length) {
                 switch (state) {
                     case LoadTextState.init:
-                        while (textArray[n].IndexOf("#declare") == -1 && n < textArray.Length)
+                        while (n < textArray.Length && textArray[n].IndexOf("#declare") == -1)
                             n++;
-                        while (textArray[n].IndexOf("pigment") == -1 && n < textArray.Length)
+                        while (n < textArray.Length && textArray[n].IndexOf("pigment") == -1)
                             n++;
                         if (n >= textArray.Length) {
                             textBoxHint.Text = "Error: did not find first pigment or #declare.";
                             return;
                         }
                         if (textArray[n].IndexOf("pigment") != -1) {
-                            while (textArray[n].IndexOf("{") == -1 && n < textArray.Length)
+                            while (n < textArray.Length && textArray[n].IndexOf("{") == -1)
                                 n++;
                             n++;
                             state = LoadTextState.inPigment;
@@ -228,7 +234,11 @@ namespace TextureExplorer_II {
                     case LoadTextState.inPigment:
                         if (inMap) {
                             listViewColourMap.Items.Clear();
-                            while (FirstWord(textArray[n]) != "}" && n < textArray.Length) {
+                            while (n < textArray.Length && FirstWord(textArray[n]) != "}") {
+                                if (FirstWord(textArray[n]) == "") {   // skip blank lines, such as the last one of a map left open
+                                    n++;
+                                    continue;
+                                }
                                 string sf = "0";
                                 string scol = FirstWord(textArray[n]);
                                 scol = scol.Substring(1);
@@ -871,6 +881,7 @@ namespace TextureExplorer_II {
             this.Cursor = Cursors.WaitCursor;
             process.Start();
             process.WaitForExit();
+            process.Dispose();
             switch (comboBoxVersion.Text) {
                 case "3.6":
                     outFile= dataPath + "\\lorvaren_min.bmp";
@@ -905,7 +916,7 @@ namespace TextureExplorer_II {
             green = (int)(d);
             d = double.Parse(textBoxBlue.Text) * 255 + 0.5;
             blue = (int)(d);
-            Color c = Color.FromArgb(red, green, blue);
+            Color c = Color.FromArgb(Math.Min(red, 255), Math.Min(green, 255), Math.Min(blue, 255));
             frmColorPicker f = new frmColorPicker(c);
             if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 d = f.PrimaryColor.R / 255.0;
@@ -945,20 +956,20 @@ namespace TextureExplorer_II {
                 textBoxHint.Text = "A value is blank or invalid, using default values. " + ex.ToString();
             }
             if (r > 255) {
-                r = 1;
+                r = 255;
                 textBoxRed.Text = "1";
             }
             if (g > 255) {
-                g = 1;
+                g = 255;
                 textBoxGreen.Text = "1";
             }
             if (b > 255) {
-                b = 1;
+                b = 255;
                 textBoxBlue.Text = "1";
             }
             Color c = Color.FromArgb(r, g, b);
-            SolidBrush sb = new SolidBrush(c);
-            e.Graphics.FillRectangle(sb, 0, 0, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            using (SolidBrush sb = new SolidBrush(c))
+                e.Graphics.FillRectangle(sb, 0, 0, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
         }
         private void buttonAddRow_Click(object sender, EventArgs e) {
             System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem("0");
@@ -1012,20 +1023,20 @@ namespace TextureExplorer_II {
                     textBoxHint.Text = "A value is blank or invalid, using default value. " + ex.ToString();
                 }
                 if (r > 255) {
-                    r = 1;
-                    textBoxRed.Text = "1";
+                    r = 255;
+                    s.SubItems[1].Text = "1";
                 }
                 if (g > 255) {
-                    g = 1;
-                    textBoxGreen.Text = "1";
+                    g = 255;
+                    s.SubItems[2].Text = "1";
                 }
                 if (b > 255) {
-                    b = 1;
-                    textBoxBlue.Text = "1";
+                    b = 255;
+                    s.SubItems[3].Text = "1";
                 }
                 Color c = Color.FromArgb(r, g, b);
-                SolidBrush sb = new SolidBrush(c);
-                e.Graphics.FillRectangle(sb, e.Bounds);
+                using (SolidBrush sb = new SolidBrush(c))
+                    e.Graphics.FillRectangle(sb, e.Bounds);
                 return;
             }
 
@@ -1209,8 +1220,10 @@ namespace TextureExplorer_II {
             if (listBoxLibrary.SelectedIndex != -1) {
                 TextureEntry texture = lib.GetAt(listBoxLibrary.SelectedIndex);
                 if (texture.type == "Single") {
+                    textBoxHint.Text = "";
                     LoadSingleTexture(texture.texture);
-                    textBoxHint.Text = "Loaded: " + texture.name;
+                    if (!textBoxHint.Text.StartsWith("Error"))
+                        textBoxHint.Text = "Loaded: " + texture.name;
                 }
                 else
                     textBoxHint.Text = "Cannot load layered texture.";

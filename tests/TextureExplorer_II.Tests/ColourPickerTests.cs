@@ -22,6 +22,14 @@ namespace TextureExplorer_II.Tests {
                 Assert.Equal("1", App.Get<TextBox>(form, "textBoxRed").Text);
                 Assert.Equal("0.2", App.Get<TextBox>(form, "textBoxGreen").Text);
                 Assert.Equal("0", App.Get<TextBox>(form, "textBoxBlue").Text);
+
+                App.Get<TextBox>(form, "textBoxRed").Text = "2";
+                App.Answer<frmColorPicker>(picker => {
+                    shown = picker.PrimaryColor;
+                    App.Click(picker, "buttonCancel");
+                });
+                App.Click(form, "buttonColor");
+                Assert.Equal(Color.FromArgb(255, 51, 0).ToArgb(), shown.ToArgb());
             }
         }
 
