@@ -462,7 +462,7 @@ namespace TextureExplorer_II {
             lib = new TextureLib();
             textBoxPVEnginePath.Text = pvPath;
             dataPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + myDocPath;
-            libFullName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + myDocPath + libName; // Set Library full name
+            libFullName = dataPath + libName; // Set Library full name
             if (!Directory.Exists(dataPath)) {
                 Directory.CreateDirectory(dataPath + "\\library"); // will create .\library as well.
             }
